@@ -1,0 +1,114 @@
+/*
+ * Starts the browser from command-line arguments. It takes a profile display name and a start
+ * address, then maps that name to a stored profile name that sets the cache folder. That folder
+ * becomes the Gecko profile directory before the main form is built and run.
+ */
+using System;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using Gecko;
+using System.IO;
+using Microsoft.Win32;
+
+
+namespace RenleDex
+{
+    static class Program
+    {
+        /// <summary>
+        /// 应用程序的主入口点。
+        /// </summary>
+        [STAThread]
+        static void Main(string[] arr)
+        {
+            Application.EnableVisualStyles();
+            Application.SetCompatibleTextRenderingDefault(false);
+
+            string basepath = Path.GetDirectoryName(Application.ExecutablePath) + "\\";
+
+            string u = "";
+            string proname = "默认用户";
+            string cachepath = basepath + "Cache\\默认用户";
+            // Named arguments are parsed only when there are two or more, so a single argument
+            // just sets startpass.
+            if (arr.Length > 1)
+            {
+                foreach (string s in arr)
+                {
+                    if (s.Contains("user"))
+                    {
+                        // Strips every colon and every "user" occurrence, so "user:alice" yields
+                        // "alice".
+                        proname = s.Replace(":", "").Replace("user", "").Trim();
+                    }
+                    if (s.Contains("url"))
+                    {
+                        u = s.Replace(":", "").Replace("url", "").Trim();
+                    }
+                }
+                // An argument of just "user:" empties proname and keeps the default cache path.
+                if (proname != "")
+                {
+                    DataTable dt = Setting.ReadUser();
+                    string pn = "";
+                    foreach (DataRow r in dt.Rows)
+                    {
+                        // Profiles are matched by their "text" column, and the first match wins.
+                        if ((r["text"]).ToString() == proname)
+                        {
+                            pn = (r["name"]).ToString();
+                            break;
+                        }
+                    }
+                    // An unknown display name falls back to the first row in group "Default".
+                    if (pn == "")
+                    {
+                        foreach (DataRow r2 in dt.Rows)
+                        {
+                            if ((r2["group"]).ToString() == "Default")
+                            {
+                                pn = (r2["name"]).ToString();
+                                break;
+                            }
+                        }
+
+                    }
+
+                    // If neither lookup matches, pn stays empty and the path is just the Cache
+                    // folder.
+                    cachepath = basepath + "Cache\\" + pn;
+                }
+            }
+            if (!Directory.Exists(cachepath))
+            {
+                Directory.CreateDirectory(cachepath);
+            }
+            Xpcom.ProfileDirectory = cachepath;
+            // 初始化主引擎
+            MuiltWB Mform = null;
+            if (u == "")
+            {
+                Mform = new MuiltWB();
+            }
+            else
+            {
+                Mform = new MuiltWB(u);
+            }
+            // The first argument always goes to startpass, even when it is a user or url argument.
+            if (arr.Length > 0)
+            {
+                Mform.startpass = arr[0];
+            }
+            if (proname != "默认用户")
+            {
+                Mform.Text += "  " + proname;
+            }
+            Mform.UserName = proname;
+           
+            Application.Run(Mform);
+            return;
+
+        }
+    }
+}
