@@ -1260,10 +1260,13 @@ namespace ElleVio
             // 
             PageSizeBox.Alignment = ToolStripItemAlignment.Right;
             resources.ApplyResources(PageSizeBox, "PageSizeBox");
+            // Mono lays a ToolStripTextBox out at its text box's preferred size, not at Size.
+            PageSizeBox.TextBox.MinimumSize = PageSizeBox.Size;
             PageSizeBox.Name = "PageSizeBox";
             PageSizeBox.Enter += PageSizeBox_Enter;
             PageSizeBox.Leave += PageSizeBox_Leave;
             PageSizeBox.TextChanged += PageSizeBox_TextChanged;
+            PageSizeBox.KeyDown += PageSizeBox_KeyDown;
             // 
             // toolStripLabel2
             // 
