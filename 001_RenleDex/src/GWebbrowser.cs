@@ -762,6 +762,7 @@ namespace RenleDex
 		{
 			this.timeStatusLabel1.Text = "T=" + DateTime.Now.Subtract(this.starttime).TotalSeconds.ToString("F2");
 			this.StatusBox.Text = this.rm.GetString("Complete");
+			this.i++;
 			try
 			{
 				bool flag = this.GMyEvent != null;
@@ -889,6 +890,9 @@ namespace RenleDex
 				}
 			}
 			this.Urlbox.Size = new Size(this.toolStrip1.Size.Width - num - 20, this.Urlbox.Size.Height);
+			// Mono lays a ToolStripTextBox out at its text box's preferred size, not at Size.
+			this.Urlbox.TextBox.MinimumSize = this.Urlbox.Size;
+			this.toolStrip1.PerformLayout();
 		}
 
 		private void toolStripButton3_Click(object sender, EventArgs e)
