@@ -243,6 +243,7 @@ namespace RenleDex
                     MaxHostConnBox.Value = Convert.ToInt32(dr["maxhostconn"]);
                     MaxProxyConnBox.Value = Convert.ToInt32(dr["maxproxyconn"]);
 
+                    UpdateCacheBox.SelectedIndex = Convert.ToInt32(dr["updatecache"]);
                     EnabledDiskCacheBox.Checked = Convert.ToBoolean(dr["enableddiskcache"]);
                     DiskCacheKBBox.Value = Convert.ToInt32(dr["diskcachekb"]);
                     EnabledMoneyCacheBox.Checked = Convert.ToBoolean(dr["enabledmoneycache"]);
@@ -496,7 +497,7 @@ namespace RenleDex
                 {
                     this.UserlistView.Items.Remove(lgh);
                     //删除文件夹
-                    string ghg = Path.GetDirectoryName(Application.ExecutablePath) + "\\" + "Cache" + "\\" + lgh.Text;
+                    string ghg = Path.GetDirectoryName(Application.ExecutablePath) + "\\" + "Cache" + "\\" + lgh.Name;
                     if (Directory.Exists(ghg))
                     {
                         try
