@@ -30,9 +30,9 @@ namespace RenleDex
             string u = "";
             string proname = "默认用户";
             string cachepath = basepath + "Cache\\默认用户";
-            // Named arguments are parsed only when there are two or more, so a single argument
-            // just sets startpass.
-            if (arr.Length > 1)
+            // Named arguments are parsed when there are two or more, or when the only one is named
+            // (Settings → Users → 打开 passes "user:NAME" alone); a single address just sets startpass.
+            if (arr.Length > 1 || (arr.Length == 1 && (arr[0].StartsWith("user") || arr[0].StartsWith("url"))))
             {
                 foreach (string s in arr)
                 {
