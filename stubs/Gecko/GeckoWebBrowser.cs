@@ -2,8 +2,9 @@
  * Stand-in for the GeckoFx engine's Windows Forms browser control. It renders nothing: a load
  * reads the document (about:blank is empty; file: and http: addresses are read for real), takes
  * its <title>, shows its text as plain text, keeps back/forward history and raises the engine's
- * events. Navigate returns at once; the load runs later on the thread that created the control,
- * driven by a Windows Forms timer while the document is read on a worker thread.
+ * events, the back/forward state ones after every load. Navigate returns at once; the load runs
+ * later on the thread that created the control, driven by a Windows Forms timer while the
+ * document is read on a worker thread.
  */
 using System;
 using System.Collections.Generic;
@@ -219,8 +220,6 @@ namespace Gecko
 
 		private void Complete(Tuple<Uri, string, int> load, string document)
 		{
-			bool couldGoBack = this.CanGoBack;
-			bool couldGoForward = this.CanGoForward;
 			if (load.Item3 < 0)
 			{
 				this.history.RemoveRange(this.index + 1, this.history.Count - this.index - 1);
@@ -242,11 +241,11 @@ namespace Gecko
 					this.DocumentTitleChanged(this, EventArgs.Empty);
 				}
 			}
-			if (couldGoBack != this.CanGoBack && this.CanGoBackChanged != null)
+			if (this.CanGoBackChanged != null)
 			{
 				this.CanGoBackChanged(this, EventArgs.Empty);
 			}
-			if (couldGoForward != this.CanGoForward && this.CanGoForwardChanged != null)
+			if (this.CanGoForwardChanged != null)
 			{
 				this.CanGoForwardChanged(this, EventArgs.Empty);
 			}
