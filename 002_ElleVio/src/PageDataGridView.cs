@@ -2,8 +2,8 @@
  * Shows a large DataTable (showdt) in a read-only grid one page at a time by copying the current
  * page's rows into a second table, dtTemp. The grid and the BindingNavigator share dtTemp through
  * bs. Page buttons, the page-size box, the page combo box and the arrow keys change PageCurrent or
- * PageSize and call LoadData, which refills dtTemp on a new thread; a generation counter stops an
- * older fill once a newer one starts. After each fill a 500 ms timer runs BindTag(0), which
+ * PageSize and call LoadData, which refills dtTemp on the control's thread; a generation counter
+ * stops an older fill once a newer one starts. After each fill a 500 ms timer runs BindTag(0), which
  * numbers the row headers and styles flagged rows. Menu items, delete buttons and keys raise
  * events for the host, and setlanguare reapplies localized resources to the whole control tree.
  */
@@ -174,6 +174,7 @@ namespace ElleVio
             bindingNavigator1.BindingSource = bs;
             dataGridView1.AutoGenerateColumns = false;
             RecordShowIdTi.Elapsed += RecordShowIdTi_Elapsed;
+            RecordShowIdTi.SynchronizingObject = this;
         }
 
         /// <summary>
@@ -255,13 +256,15 @@ namespace ElleVio
         }
 
         /// <summary>
-        /// Every call starts a new thread. Rapid clicks overlap, and LoadTimes makes the older
-        /// fills quit early.
+        /// Every call queues a fill on the control's thread: under Mono, controls and GDI+ used
+        /// from another thread fail. Before the control has a window nothing loads.
         /// </summary>
         public void LoadData()
         {
-            Thread thread = new Thread(LoadDataTh);
-            thread.Start();
+            if (IsHandleCreated)
+            {
+                BeginInvoke((ThreadStart)LoadDataTh);
+            }
         }
 
         /// <summary>
@@ -691,7 +694,7 @@ namespace ElleVio
 
         /// <summary>
         /// Stops the timer first so BindTag(0) runs once per burst of BindTag() calls. It runs on
-        /// the timer's thread.
+        /// the control's thread.
         /// </summary>
         private void RecordShowIdTi_Elapsed(object sender, System.Timers.ElapsedEventArgs e)
         {
@@ -732,7 +735,7 @@ namespace ElleVio
                     }
                     val = Math.Max(val, num);
                 }
-                if (dtTemp.Rows.Count > i)
+                if (dtTemp != null && dtTemp.Rows.Count > i)
                 {
                     object obj = dtTemp.Rows[i]["tag"];
                     if (Convert.ToBoolean((obj == DBNull.Value) ? ((object)false) : obj))
