@@ -123,8 +123,7 @@ public class MainWindowTests : ProgramFiles
 			Assert.Equal(3, window.tabControl1.TabPages.Count);
 			Assert.Equal(1, window.tabControl1.SelectedIndex);
 			Assert.Same(window.gwfs[2], window.currgwf);
-			Ui.Until(() => window.tabControl1.TabPages[1].Text == "new", "the default address in the new tab");
-			Assert.Equal("last", window.tabControl1.TabPages[2].Text);
+			Ui.Until(() => window.tabControl1.TabPages[1].Text == "new" && window.tabControl1.TabPages[2].Text == "last", "the default address in the new tab");
 		}
 	}
 

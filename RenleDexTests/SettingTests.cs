@@ -26,8 +26,9 @@ public class SettingTests : ProgramFiles
 		Setting setting = new Setting();
 		setting.MF = this.window;
 		setting.Show();
-		Ui.Until(() => SettingTests.Get<CheckedListBox>(setting, "ToolsListBox").Items.Count > 0, "FormLoad");
-		Ui.Pump(100);
+		ListView users = SettingTests.Get<ListView>(setting, "UserlistView");
+		int saved = Setting.ReadUser().Rows.Count;
+		Ui.Until(() => users.Items.Count == saved && users.Items[0].SubItems.Count == 1, "FormLoad, which ends with the users");
 		return setting;
 	}
 
