@@ -18,7 +18,7 @@ public class BrowserTests : ProgramFiles
 	{
 		MuiltWB window = new MuiltWB();
 		window.Show();
-		Ui.Until(() => window.currgwf != null && window.currgwf.gwb.Url != null, "the first tab");
+		Ui.Until(() => window.currgwf != null && BrowserTests.Status(window.currgwf, "StatusBox") == "完成", "the first tab's document");
 		return window.currgwf;
 	}
 
@@ -169,7 +169,7 @@ public class BrowserTests : ProgramFiles
 			File.WriteAllText(page, "<title>local</title>");
 			Ui.Call(browser.gwb, "OnCreateWindow", new GeckoCreateWindowEventArgs(new Uri(page).AbsoluteUri));
 			Ui.Until(() => browser.Text == "local", "the file in this browser");
-			Assert.Equal(1, browser.MForm.tabControl1.TabPages.Count);
+			Assert.Single(browser.MForm.tabControl1.TabPages);
 		}
 	}
 
@@ -241,6 +241,9 @@ public class BrowserTests : ProgramFiles
 		Ui.Until(() => browser.IsDisposed, "the countdown");
 	}
 
+	/// <summary>
+	/// The tab's about:blank, one and two complete; the limit of three then stops three.
+	/// </summary>
 	[Fact]
 	public void GMyEventAfterEachDocumentAndOnceMaxCompletedCountIsReached()
 	{
@@ -251,7 +254,7 @@ public class BrowserTests : ProgramFiles
 			browser.GMyEvent += gwb => raised++;
 			BrowserTests.Go(browser, server.Root + "one");
 			Assert.Equal(1, raised);
-			browser.MaxCompletedCount = 2;
+			browser.MaxCompletedCount = 3;
 			BrowserTests.Go(browser, server.Root + "two");
 			Assert.Equal(2, raised);
 			browser.Urlbox.Text = server.Root + "three";

@@ -65,7 +65,7 @@ public class MainWindowTests : ProgramFiles
 			Assert.Equal("默认用户", window.UserName);
 			Assert.True(Directory.Exists(Path.Combine(ProgramFiles.Dir, "Cache", "默认用户")));
 			Assert.EndsWith("Cache\\默认用户", Xpcom.ProfileDirectory);
-			Assert.Equal(1, window.tabControl1.TabPages.Count);
+			Assert.Single(window.tabControl1.TabPages);
 			Assert.Equal("http://localhost/home", window.currgwf.Urlbox.Text);
 		});
 	}

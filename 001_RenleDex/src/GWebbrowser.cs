@@ -271,9 +271,8 @@ namespace RenleDex
 		/// </summary>
 		private void Form1_Load(object sender, EventArgs e)
 		{
-			// The countdown timer raises Elapsed on a thread-pool thread, and its handler writes
-			// StatusBox.Text and calls Close from there; with this check off, those calls do not
-			// throw the cross-thread exception.
+			// The countdown timer raises Elapsed on this form's thread (under Mono, controls and GDI+
+			// fail when used from another thread); the check stays off as the program has it.
 			CheckForIllegalCrossThreadCalls = false;
 			this.Urlbox.TextBox.ContextMenuStrip = this.UrlboxcontextMenu;
 			bool flag = this.autoclose > 0L;
@@ -284,6 +283,7 @@ namespace RenleDex
 				// the form after about five seconds.
 				System.Timers.Timer timer = new System.Timers.Timer(1000.0);
 				timer.Elapsed += this.AutoCloseTi_Elapsed;
+				timer.SynchronizingObject = this;
 				timer.Start();
 			}
 			bool visible = this.toolStrip1.Visible;
@@ -305,6 +305,7 @@ namespace RenleDex
 			bool flag = this.autoclose <= 0L;
 			if (flag)
 			{
+				(sender as System.Timers.Timer).Stop();
 				this.Close();
 			}
 		}

@@ -397,6 +397,8 @@ namespace RenleDex
             // runs only once.
             System.Timers.Timer t = new System.Timers.Timer(200);//实例化Timer类，设置间隔时间为200毫秒；   
             t.Elapsed += new System.Timers.ElapsedEventHandler(Ti_Elapsed);//到达时间的时候执行事件；   
+            // On this form's thread: under Mono, controls and GDI+ fail when used from another thread.
+            t.SynchronizingObject = this;
             t.Start();
         }
         void Ti_Elapsed(object sender, System.Timers.ElapsedEventArgs e)
