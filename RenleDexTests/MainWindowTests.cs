@@ -133,10 +133,12 @@ public class MainWindowTests : ProgramFiles
 		MuiltWB window = new MuiltWB("about:blank");
 		window.Show();
 		GWebbrowser second = window.AddTab("about:blank", false);
+		GWebbrowser third = window.AddTab("about:blank", false);
 		GWebbrowser first = window.gwfs[0];
-		first.AllStatusLabel.Text = "Unregistered";
-		Assert.Equal("UnRegistered", first.AllStatusLabel.Text);
-		Assert.Equal("UnRegistered", second.AllStatusLabel.Text);
+		first.AllStatusLabel.Text = "Unregistered, 2 online";
+		Assert.Equal("UnRegistered, 2 online", first.AllStatusLabel.Text);
+		Assert.Equal("UnRegistered, 2 online", second.AllStatusLabel.Text);
+		Assert.Equal("UnRegistered, 2 online", third.AllStatusLabel.Text);
 		Assert.True(second.AllStatusLabel.Available);
 		Assert.False(second.SignleStatusLabel.Available);
 		second.SignleStatusLabel.Text = "own Unregistered";

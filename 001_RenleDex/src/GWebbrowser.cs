@@ -275,6 +275,8 @@ namespace RenleDex
 			// fail when used from another thread); the check stays off as the program has it.
 			CheckForIllegalCrossThreadCalls = false;
 			this.Urlbox.TextBox.ContextMenuStrip = this.UrlboxcontextMenu;
+			// Mono's TextBox carries its own ContextMenu, which wins over ContextMenuStrip.
+			this.Urlbox.TextBox.ContextMenu = null;
 			bool flag = this.autoclose > 0L;
 			if (flag)
 			{
@@ -473,8 +475,9 @@ namespace RenleDex
 
         /// <summary>
         /// Writes netstatus into AllStatusLabel of every browser in MForm.gwfs. Each write raises
-        /// that label's AllStatusLabel_TextChanged, and the fan-out ends because a label that
-        /// already holds the same text raises no TextChanged.
+        /// that label's AllStatusLabel_TextChanged, which passes on the same text, already
+        /// rewritten to "UnRegistered"; the fan-out ends because a label that already holds that
+        /// text raises no TextChanged.
         /// </summary>
         public void SetNetStatus(string netstatus)
         {
@@ -615,12 +618,12 @@ namespace RenleDex
 		}
 
 		/// <summary>
-		/// Passes the text to every browser through SetNetStatus before switching which label is
-		/// visible.
+		/// Passes the text, with "Unregistered" already rewritten, to every browser through
+		/// SetNetStatus before switching which label is visible.
 		/// </summary>
 		private void AllStatusLabel_TextChanged(object sender, EventArgs e)
 		{
-			this.SetNetStatus(this.AllStatusLabel.Text);
+			this.SetNetStatus(this.AllStatusLabel.Text.Replace("Unregistered", "UnRegistered"));
 			bool flag = this.AllStatusLabel.Text != null && this.AllStatusLabel.Text.Trim() != "";
 			if (flag)
 			{

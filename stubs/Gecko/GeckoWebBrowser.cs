@@ -304,6 +304,16 @@ namespace Gecko
 			}
 		}
 
+		/// <summary>
+		/// Mono shrinks a text box to one line when its handle is created, which for a tab opened
+		/// after start comes after the last layout; lay the view out again to fill the control.
+		/// </summary>
+		protected override void OnCreateControl()
+		{
+			base.OnCreateControl();
+			this.PerformLayout();
+		}
+
 		protected override void Dispose(bool disposing)
 		{
 			if (disposing)
