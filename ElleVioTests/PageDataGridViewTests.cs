@@ -252,16 +252,16 @@ public class PageDataGridViewTests : IDisposable
 	{
 		this.Show(100);
 		Assert.Equal("/2", this.grid.PageCountLab.Text);
-		for (int i = 0; i < 2; i++)
-		{
-			this.table.Rows.Add(this.table.NewRow());
-		}
+		this.table.Rows.Add(101, false);
 		Assert.Equal("/3", this.grid.PageCountLab.Text);
-		for (int i = 0; i < 3; i++)
+		for (int i = 0; i < 2; i++)
 		{
 			this.table.Rows.RemoveAt(0);
 		}
 		Assert.Equal("/2", this.grid.PageCountLab.Text);
+		this.table.Rows.Add(100, false);
+		this.table.Rows.Add(this.table.NewRow());
+		Assert.Equal("/3", this.grid.PageCountLab.Text);
 	}
 
 	[Fact]

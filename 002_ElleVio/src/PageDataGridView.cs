@@ -185,7 +185,7 @@ namespace ElleVio
         {
             if (showdt != null)
             {
-                showdt.TableNewRow += Showdt_TableNewRow;
+                showdt.RowChanged += Showdt_RowChanged;
                 showdt.RowDeleted += Showdt_RowDeleted;
             }
             if (!Show3J)
@@ -204,9 +204,12 @@ namespace ElleVio
             CompPageCount();
         }
 
-        private void Showdt_TableNewRow(object sender, DataTableNewRowEventArgs e)
+        private void Showdt_RowChanged(object sender, DataRowChangeEventArgs e)
         {
-            CompPageCount();
+            if (e.Action == DataRowAction.Add)
+            {
+                CompPageCount();
+            }
         }
 
         /// <summary>
@@ -749,6 +752,8 @@ namespace ElleVio
                 }
             }
             SetHeadersWidth(val);
+            // Mono does not repaint the grid after header values and row styles are set.
+            dataGridView1.Invalidate();
         }
 
         /// <summary>
@@ -777,6 +782,8 @@ namespace ElleVio
                 }
             }
             SetHeadersWidth(val);
+            // Mono does not repaint the grid after header values are set.
+            dataGridView1.Invalidate();
         }
 
         /// <summary>
