@@ -208,8 +208,13 @@ public class SettingTests : ProgramFiles
 	{
 		Setting setting = this.Open();
 		ListView users = SettingTests.Get<ListView>(setting, "UserlistView");
+		FileInfo file = new FileInfo(Path.Combine(ProgramFiles.Dir, "user.ini"));
+		long length = file.Length;
 		Ui.Call(users, "OnAfterLabelEdit", new LabelEditEventArgs(0, "Main"));
 		users.Items[0].Text = "Main";
+		// Mono keeps share modes within one process: a read of user.ini while the timed save opens
+		// it makes the save fail. So watch the length, which opens nothing, until the save begins.
+		Ui.Until(() => { file.Refresh(); return file.Length != length; }, "the save of user.ini");
 		DataTable saved = null;
 		Ui.Until(() => (saved = Setting.ReadUser()).Rows.Count == 1 && saved.Rows[0]["text"].ToString() == "Main", "user.ini");
 		Assert.Equal("默认用户", saved.Rows[0]["name"]);
