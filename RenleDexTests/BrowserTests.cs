@@ -174,7 +174,7 @@ public class BrowserTests : ProgramFiles
 	}
 
 	[Fact]
-	public void WithoutAHostWindowNewTabsOpenInPlace()
+	public void WithoutAHostWindowNewTabsOpenInPlaceAndStatusStaysInThisBrowser()
 	{
 		using (PageServer server = new PageServer())
 		{
@@ -183,6 +183,11 @@ public class BrowserTests : ProgramFiles
 			Ui.Until(() => browser.Text == "first", "the first page");
 			Ui.Call(browser.gwb, "OnCreateWindow", new GeckoCreateWindowEventArgs(server.Root + "popup"));
 			Ui.Until(() => browser.Text == "popup", "the popup in place");
+			browser.AllStatusLabel.Text = "Unregistered";
+			Assert.Equal("UnRegistered", browser.AllStatusLabel.Text);
+			GWebbrowser plain = new GWebbrowser();
+			plain.Show();
+			Ui.Until(() => BrowserTests.Status(plain, "StatusBox") == "完成", "about:blank in a browser made with no arguments");
 		}
 	}
 

@@ -71,17 +71,17 @@ public class MainWindowTests : ProgramFiles
 	}
 
 	[Theory]
-	[InlineData("Alice", "p2")]
-	[InlineData("Nobody", "p3")]
-	public void NamedArgumentsChooseTheProfileAndTheAddress(string user, string cache)
+	[InlineData("Alice", "p2", "localhost/named", "http://localhost/named")]
+	[InlineData("Nobody", "p3", "http://localhost:1/user", "http://localhost:1/user")]
+	public void NamedArgumentsChooseTheProfileAndTheAddress(string user, string cache, string url, string address)
 	{
 		ProgramFiles.WriteUsers("p1", "Bob", "More", "p2", "Alice", "More", "p3", "Carol", "Default", "p4", "Dan", "Default");
-		MainWindowTests.Start(new[] { "user:" + user, "url:localhost/named" }, window =>
+		MainWindowTests.Start(new[] { "user:" + user, "url:" + url }, window =>
 		{
 			Assert.Equal("RenleDex  " + user, window.Text);
 			Assert.EndsWith("Cache\\" + cache, Xpcom.ProfileDirectory);
 			Assert.True(Directory.Exists(Path.Combine(ProgramFiles.Dir, "Cache", cache)));
-			Assert.Equal("http://localhost/named", window.currgwf.Urlbox.Text);
+			Assert.Equal(address, window.currgwf.Urlbox.Text);
 		});
 	}
 

@@ -232,4 +232,15 @@ public class SettingTests : ProgramFiles
 		Ui.Click(SettingTests.Get<Button>(setting, "button1"));
 		Assert.Equal("h\tk=v\n", File.ReadAllText(Path.Combine(Xpcom.ProfileDirectory, "cookies.txt")));
 	}
+
+	[Fact]
+	public void ListButtonsOpenNothingWithoutTheEditorsAssembly()
+	{
+		Setting setting = this.Open();
+		int forms = Application.OpenForms.Count;
+		Ui.Click(SettingTests.Get<Button>(setting, "SocksBtn"));
+		Ui.Click(SettingTests.Get<Button>(setting, "CookieListBtn"));
+		Ui.Click(SettingTests.Get<Button>(setting, "UserAgentListBtn"));
+		Assert.Equal(forms, Application.OpenForms.Count);
+	}
 }

@@ -164,6 +164,7 @@ namespace RenleDex
 		public GWebbrowser()
 		{
 			this.init();
+			this.rm = MyItem7.setlangeuare1(this.language);
 		}
 
 		public GWebbrowser(int language)
@@ -286,6 +287,11 @@ namespace RenleDex
 				System.Timers.Timer timer = new System.Timers.Timer(1000.0);
 				timer.Elapsed += this.AutoCloseTi_Elapsed;
 				timer.SynchronizingObject = this;
+				// Released with the form, so that it does not tick on once the form is closed.
+				base.Disposed += delegate
+				{
+					timer.Dispose();
+				};
 				timer.Start();
 			}
 			bool visible = this.toolStrip1.Visible;
@@ -440,11 +446,17 @@ namespace RenleDex
 		/// </summary>
 		private void 粘贴并搜索ToolStripMenuItem_Click(object sender, EventArgs e)
 		{
-			this.Urlbox.Text = Clipboard.GetText();
-			bool flag = this.Urlbox.Text.Trim() != "";
-			if (flag)
+			try
 			{
-				this.gwb.Navigate("https://www.baidu.com/s?wd=" + Uri.EscapeDataString(this.Urlbox.Text));
+				this.Urlbox.Text = Clipboard.GetText();
+				bool flag = this.Urlbox.Text.Trim() != "";
+				if (flag)
+				{
+					this.gwb.Navigate("https://www.baidu.com/s?wd=" + Uri.EscapeDataString(this.Urlbox.Text));
+				}
+			}
+			catch
+			{
 			}
 		}
 
@@ -477,10 +489,15 @@ namespace RenleDex
         /// Writes netstatus into AllStatusLabel of every browser in MForm.gwfs. Each write raises
         /// that label's AllStatusLabel_TextChanged, which passes on the same text, already
         /// rewritten to "UnRegistered"; the fan-out ends because a label that already holds that
-        /// text raises no TextChanged.
+        /// text raises no TextChanged. A browser with no MForm has only its own label.
         /// </summary>
         public void SetNetStatus(string netstatus)
         {
+            if (MForm == null)
+            {
+                AllStatusLabel.Text = netstatus;
+                return;
+            }
             using (var gwb = MForm.gwfs.GetEnumerator())
             {
                 while (gwb.MoveNext())
@@ -540,13 +557,16 @@ namespace RenleDex
 			{
 				a = "";
 			}
+			// A page title may hold path separators or other characters that no file name takes;
+			// they are dropped, so the file stays in text2.
+			a = string.Concat(a.Split(Path.GetInvalidFileNameChars())).Replace("\\", "");
 			switch (num)
 			{
 			case 0:
 				result = text2 + DateTime.Now.ToString("yyyyMMddHHmmssfff") + ".png";
 				while (File.Exists(result))
 				{
-					result = result + this.ImgFileidx.ToString().PadLeft(3, '0') + ".png";
+					result = text2 + DateTime.Now.ToString("yyyyMMddHHmmssfff") + this.ImgFileidx.ToString().PadLeft(3, '0') + ".png";
 					this.ImgFileidx++;
 				}
 				break;
@@ -564,7 +584,7 @@ namespace RenleDex
 				result = text2 + host + DateTime.Now.ToString("yyyyMMddHHmmssfff") + ".png";
 				while (File.Exists(result))
 				{
-					result = result + this.ImgFileidx.ToString().PadLeft(3, '0') + ".png";
+					result = text2 + host + DateTime.Now.ToString("yyyyMMddHHmmssfff") + this.ImgFileidx.ToString().PadLeft(3, '0') + ".png";
 					this.ImgFileidx++;
 				}
 				break;
@@ -580,7 +600,7 @@ namespace RenleDex
 				result = text2 + a + DateTime.Now.ToString("yyyyMMddHHmmssfff") + ".png";
 				while (File.Exists(result))
 				{
-					result = result + this.ImgFileidx.ToString().PadLeft(3, '0') + ".png";
+					result = text2 + a + DateTime.Now.ToString("yyyyMMddHHmmssfff") + this.ImgFileidx.ToString().PadLeft(3, '0') + ".png";
 					this.ImgFileidx++;
 				}
 				break;

@@ -36,15 +36,14 @@ namespace RenleDex
             {
                 foreach (string s in arr)
                 {
-                    if (s.Contains("user"))
+                    if (s.StartsWith("user"))
                     {
-                        // Strips every colon and every "user" occurrence, so "user:alice" yields
-                        // "alice".
-                        proname = s.Replace(":", "").Replace("user", "").Trim();
+                        // Strips the leading "user" and its colon, so "user:alice" yields "alice".
+                        proname = s.Substring(4).TrimStart(':').Trim();
                     }
-                    if (s.Contains("url"))
+                    if (s.StartsWith("url"))
                     {
-                        u = s.Replace(":", "").Replace("url", "").Trim();
+                        u = s.Substring(3).TrimStart(':').Trim();
                     }
                 }
                 // An argument of just "user:" empties proname and keeps the default cache path.

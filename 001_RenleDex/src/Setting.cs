@@ -229,7 +229,7 @@ namespace RenleDex
                     AlertValue.Text = dr["alertvalue"].ToString();
                     // The image mode falls back to index 0, "show all images".
                     int ksc = 0;
-                    if (dr["showimage"] != null)
+                    if (dr["showimage"] != DBNull.Value)
                     {
                         ksc = Convert.ToInt32(dr["showimage"]);
                     }
@@ -892,7 +892,7 @@ namespace RenleDex
         private Form openwin(string winname, string filename, string np, string fname, object[] par)
         {
 
-            // Returns null when getts gives fewer than 10 bytes.
+            // Returns null when getts gives fewer than 10 bytes; the openers then show nothing.
             byte[] fd = this.MF.getts(filename);
             if (fd.Length < 10)
             {
@@ -929,7 +929,7 @@ namespace RenleDex
             object[] ss = new object[2];
             ss[0] = this.language;
             ss[1] = this.Text;
-            this.openwin("socket", "1", "RenleDex.belravik", "_p", ss).ShowDialog();
+            this.openwin("socket", "1", "RenleDex.belravik", "_p", ss)?.ShowDialog();
         }
         /// <summary>
         /// 来源
@@ -939,7 +939,7 @@ namespace RenleDex
             object[] ss = new object[2];
             ss[0] = this.language;
             ss[1] = this.Text;
-            this.openwin("socket", "1", "RenleDex.belravik", "_c", ss).ShowDialog();
+            this.openwin("socket", "1", "RenleDex.belravik", "_c", ss)?.ShowDialog();
         }
 
         /// <summary>
@@ -952,7 +952,7 @@ namespace RenleDex
             ss[1] = this.Text;
             // Opens the user-agent list without blocking, unlike the other list editors, which are
             // modal.
-            this.openwin("socket", "1", "RenleDex.belravik", "_u", ss).Show();
+            this.openwin("socket", "1", "RenleDex.belravik", "_u", ss)?.Show();
         }
 
         private void OpenMACForm()
@@ -960,21 +960,21 @@ namespace RenleDex
             object[] ss = new object[2];
             ss[0] = this.language;
             ss[1] = this.Text;
-            this.openwin("socket", "1", "RenleDex.belravik", "_m", ss).ShowDialog();
+            this.openwin("socket", "1", "RenleDex.belravik", "_m", ss)?.ShowDialog();
         }
         private void OpenCookieForm()
         {
             object[] ss = new object[2];
             ss[0] = this.language;
             ss[1] = this.Text;
-            this.openwin("socket", "1", "RenleDex.belravik", "_o", ss).ShowDialog();
+            this.openwin("socket", "1", "RenleDex.belravik", "_o", ss)?.ShowDialog();
         }
         private void OpenSizeForm()
         {
             object[] ss = new object[2];
             ss[0] = this.language;
             ss[1] = this.Text;
-            this.openwin("socket", "1", "RenleDex.belravik", "_z", ss).ShowDialog();
+            this.openwin("socket", "1", "RenleDex.belravik", "_z", ss)?.ShowDialog();
         }
 
 
