@@ -239,6 +239,12 @@ public class PageDataGridViewTests : IDisposable
 		Cursor.Position = view.PointToScreen(new Point(view.Width - 5, view.Height - 5));
 		Ui.Call(menu, "OnOpening", opening);
 		Assert.True(opening.Cancel);
+		Rectangle header = view.GetCellDisplayRectangle(-1, 2, false);
+		Cursor.Position = view.PointToScreen(new Point(header.X + 3, header.Y + 3));
+		opening = new System.ComponentModel.CancelEventArgs();
+		Ui.Call(menu, "OnOpening", opening);
+		Assert.False(opening.Cancel);
+		Assert.True(view.Rows[2].Selected);
 		ToolStripMenuItem wrap = Ui.Get<ToolStripMenuItem>(this.grid, "自动换行ToolStripMenuItem");
 		wrap.PerformClick();
 		Assert.Equal(DataGridViewAutoSizeRowsMode.AllCells, view.AutoSizeRowsMode);

@@ -221,6 +221,11 @@ namespace ElleVio
         private void CompPageCount()
         {
             TotalRows = showdt.Rows.Count;
+            // PageSize 0 shows every row on one page, which LoadDataTh has labelled "/1".
+            if (PageSize == 0)
+            {
+                return;
+            }
             int num = TotalRows / PageSize;
             if (TotalRows % PageSize != 0)
             {
@@ -325,8 +330,8 @@ namespace ElleVio
                         TotalPages++;
                     }
                     // The current page may no longer exist after the data shrank or the page size
-                    // grew, so the view restarts at page 1.
-                    if (TotalPages < PageCurrent)
+                    // grew, or a page below 1 was typed, so the view restarts at page 1.
+                    if (TotalPages < PageCurrent || PageCurrent < 1)
                     {
                         PageCurrent = 1;
                     }
@@ -881,9 +886,9 @@ namespace ElleVio
                     dataGridView1.ClearSelection();
                     dataGridViewRow.Selected = true;
                 }
-                // Stores the clicked cell's value for CopyMenuItem and the page-relative row index
-                // on SendMailMenuItem.
-                CopyMenuItem.Tag = dataGridViewRow.Cells[hitTestInfo.ColumnIndex].Value;
+                // Stores the clicked cell's value (none on the row header) for CopyMenuItem and the
+                // page-relative row index on SendMailMenuItem.
+                CopyMenuItem.Tag = (hitTestInfo.ColumnIndex >= 0) ? dataGridViewRow.Cells[hitTestInfo.ColumnIndex].Value : null;
                 SendMailMenuItem.Tag = hitTestInfo.RowIndex;
             }
             else
@@ -957,6 +962,7 @@ namespace ElleVio
                     stringFormat.LineAlignment = StringAlignment.Center;
                     e.PaintBackground(e.ClipBounds, true);
                     e.Graphics.DrawString(dataGridView.Rows[e.RowIndex].HeaderCell.Value.ToString(), dataGridView.Font, Brushes.Black, e.CellBounds, stringFormat);
+                    stringFormat.Dispose();
                     e.Handled = true;
                 }
             }
@@ -1009,6 +1015,7 @@ namespace ElleVio
             if (disposing && components != null)
             {
                 components.Dispose();
+                RecordShowIdTi.Dispose();
             }
             try
             {
