@@ -214,10 +214,8 @@ namespace RenleDex
 		/// </summary>
 		public void setthisbrowser()
 		{
-			bool visible = Setting.Getsetbool("showtool", true);
-			this.toolStrip1.Visible = visible;
-			bool visible2 = Setting.Getsetbool("showstatus", true);
-			this.statusStrip1.Visible = visible2;
+			this.toolStrip1.Visible = Setting.Getsetbool("showtool", true);
+			this.statusStrip1.Visible = Setting.Getsetbool("showstatus", true);
 		}
 
 		/// <summary>
@@ -226,42 +224,33 @@ namespace RenleDex
 		/// so the separator and the Urlbox text box are skipped. Resource errors are ignored only
 		/// for the status labels.
 		/// </summary>
-		public void setlanguare(int langeuage)
+		public void setlanguare(int language)
 		{
-			Thread.CurrentThread.CurrentUICulture = new CultureInfo(langeuage);
-			ComponentResourceManager componentResourceManager = new ComponentResourceManager(base.GetType());
-			int i = 0;
-			int count = this.toolStrip1.Items.Count;
-			while (i < count)
+			Thread.CurrentThread.CurrentUICulture = new CultureInfo(language);
+			ComponentResourceManager componentResourceManager = new ComponentResourceManager(this.GetType());
+			foreach (ToolStripItem item in this.toolStrip1.Items)
 			{
-				object item = this.toolStrip1.Items[i];
-				bool flag = item.GetType() == typeof(ToolStripButton);
-				if (flag)
+				if (item.GetType() == typeof(ToolStripButton))
 				{
-					componentResourceManager.ApplyResources(item, ((ToolStripButton)item).Name);
+					componentResourceManager.ApplyResources(item, item.Name);
 				}
-				i++;
 			}
-			int j = 0;
-			while (j < this.statusStrip1.Items.Count)
+			foreach (ToolStripItem item in this.statusStrip1.Items)
 			{
-				object item2 = this.statusStrip1.Items[j];
-				bool flag2 = item2.GetType() == typeof(ToolStripStatusLabel);
-				if (flag2)
+				if (item.GetType() == typeof(ToolStripStatusLabel))
 				{
 					try
 					{
-						componentResourceManager.ApplyResources(item2, ((ToolStripStatusLabel)item2).Name);
+						componentResourceManager.ApplyResources(item, item.Name);
 					}
 					catch
 					{
 					}
 				}
-				j++;
 			}
-			foreach (ToolStripItem item3 in this.UrlboxcontextMenu.Items)
+			foreach (ToolStripItem item in this.UrlboxcontextMenu.Items)
 			{
-				componentResourceManager.ApplyResources(item3, item3.Name);
+				componentResourceManager.ApplyResources(item, item.Name);
 			}
 			componentResourceManager.ApplyResources(this, "$this");
 		}
@@ -278,8 +267,7 @@ namespace RenleDex
 			this.Urlbox.TextBox.ContextMenuStrip = this.UrlboxcontextMenu;
 			// Mono's TextBox carries its own ContextMenu, which wins over ContextMenuStrip.
 			this.Urlbox.TextBox.ContextMenu = null;
-			bool flag = this.autoclose > 0L;
-			if (flag)
+			if (this.autoclose > 0)
 			{
 				this.StatusBox.Text = this.autoclose.ToString();
 				// Ticks every 1000 ms; each tick takes one from autoclose, so a value of 5 closes
@@ -288,14 +276,13 @@ namespace RenleDex
 				timer.Elapsed += this.AutoCloseTi_Elapsed;
 				timer.SynchronizingObject = this;
 				// Released with the form, so that it does not tick on once the form is closed.
-				base.Disposed += delegate
+				this.Disposed += delegate
 				{
 					timer.Dispose();
 				};
 				timer.Start();
 			}
-			bool visible = this.toolStrip1.Visible;
-			if (visible)
+			if (this.toolStrip1.Visible)
 			{
 				this.gwb.CanGoBackChanged += this.Gwb_CanGoBackChanged;
 				this.gwb.CanGoForwardChanged += this.Gwb_CanGoForwardChanged;
@@ -308,10 +295,9 @@ namespace RenleDex
 		/// </summary>
 		private void AutoCloseTi_Elapsed(object sender, ElapsedEventArgs e)
 		{
-			this.autoclose -= 1L;
+			this.autoclose--;
 			this.StatusBox.Text = this.autoclose.ToString();
-			bool flag = this.autoclose <= 0L;
-			if (flag)
+			if (this.autoclose <= 0)
 			{
 				(sender as System.Timers.Timer).Stop();
 				this.Close();
@@ -324,12 +310,10 @@ namespace RenleDex
 		/// </summary>
 		private GWebbrowser AddTab(bool isSelectNew)
 		{
-			bool flag = this.MForm != null;
 			GWebbrowser result;
-			if (flag)
+			if (this.MForm != null)
 			{
-				bool flag2 = base.Parent != null;
-				if (flag2)
+				if (this.Parent != null)
 				{
 					TabPage item = this.Parent as TabPage;
 					int insertTabPageIndex = this.MForm.tabControl1.TabPages.IndexOf(item) + 1;
@@ -353,12 +337,10 @@ namespace RenleDex
 		/// </summary>
 		private GWebbrowser AddTab(string url, bool isSelectNew)
 		{
-			bool flag = this.MForm != null;
 			GWebbrowser result;
-			if (flag)
+			if (this.MForm != null)
 			{
-				bool flag2 = base.Parent != null;
-				if (flag2)
+				if (this.Parent != null)
 				{
 					TabPage item = this.Parent as TabPage;
 					int insertTabPageIndex = this.MForm.tabControl1.TabPages.IndexOf(item) + 1;
@@ -429,8 +411,7 @@ namespace RenleDex
 			try
 			{
 				this.Urlbox.Text = Clipboard.GetText();
-				bool flag = this.Urlbox.Text.Trim() != "";
-				if (flag)
+				if (this.Urlbox.Text.Trim() != "")
 				{
 					this.gwb.Navigate(this.Urlbox.Text);
 				}
@@ -449,8 +430,7 @@ namespace RenleDex
 			try
 			{
 				this.Urlbox.Text = Clipboard.GetText();
-				bool flag = this.Urlbox.Text.Trim() != "";
-				if (flag)
+				if (this.Urlbox.Text.Trim() != "")
 				{
 					this.gwb.Navigate("https://www.baidu.com/s?wd=" + Uri.EscapeDataString(this.Urlbox.Text));
 				}
@@ -470,11 +450,9 @@ namespace RenleDex
 		/// </summary>
 		private void OpenUrltool_Click(object sender, EventArgs e)
 		{
-			bool flag = this.Urlbox.Text.Trim() != "";
-			if (flag)
+			if (this.Urlbox.Text.Trim() != "")
 			{
-				bool flag2 = this.comefromurl == "";
-				if (flag2)
+				if (this.comefromurl == "")
 				{
 					this.gwb.Navigate(this.Urlbox.Text);
 				}
@@ -485,32 +463,29 @@ namespace RenleDex
 			}
 		}
 
-        /// <summary>
-        /// Writes netstatus into AllStatusLabel of every browser in MForm.gwfs. Each write raises
-        /// that label's AllStatusLabel_TextChanged, which passes on the same text, already
-        /// rewritten to "UnRegistered"; the fan-out ends because a label that already holds that
-        /// text raises no TextChanged. A browser with no MForm has only its own label.
-        /// </summary>
-        public void SetNetStatus(string netstatus)
-        {
-            if (MForm == null)
-            {
-                AllStatusLabel.Text = netstatus;
-                return;
-            }
-            using (var gwb = MForm.gwfs.GetEnumerator())
-            {
-                while (gwb.MoveNext())
-                {
-                    gwb.Current.AllStatusLabel.Text = netstatus;
-                }
-            }
-        }
+		/// <summary>
+		/// Writes netstatus into AllStatusLabel of every browser in MForm.gwfs. Each write raises
+		/// that label's AllStatusLabel_TextChanged, which passes on the same text, already
+		/// rewritten to "UnRegistered"; the fan-out ends because a label that already holds that
+		/// text raises no TextChanged. A browser with no MForm has only its own label.
+		/// </summary>
+		public void SetNetStatus(string netstatus)
+		{
+			if (this.MForm == null)
+			{
+				this.AllStatusLabel.Text = netstatus;
+				return;
+			}
+			foreach (GWebbrowser browser in this.MForm.gwfs)
+			{
+				browser.AllStatusLabel.Text = netstatus;
+			}
+		}
 
-        /// <summary>
-        /// Removes every item each time the toolbar's context menu opens.
-        /// </summary>
-        private void ToolContextMenuStrip_Opening(object sender, CancelEventArgs e)
+		/// <summary>
+		/// Removes every item each time the toolbar's context menu opens.
+		/// </summary>
+		private void ToolContextMenuStrip_Opening(object sender, CancelEventArgs e)
 		{
 			this.ToolContextMenuStrip.Items.Clear();
 		}
@@ -527,20 +502,17 @@ namespace RenleDex
 			string result = "";
 			string text = this.lujin + "WebImage";
 			string text2 = Setting.Getsetstr("saveimgdir", text);
-			bool flag = text2.Trim() == "";
-			if (flag)
+			if (text2.Trim() == "")
 			{
 				text2 = text;
 			}
 			// The blank check above guarantees text2 is non-empty before its last character is
 			// read; the added backslash puts the file inside the folder.
-			bool flag2 = text2[text2.Length - 1] != '\\';
-			if (flag2)
+			if (text2[text2.Length - 1] != '\\')
 			{
 				text2 += "\\";
 			}
-			bool flag3 = !Directory.Exists(text2);
-			if (flag3)
+			if (!Directory.Exists(text2))
 			{
 				Directory.CreateDirectory(text2);
 			}
@@ -624,14 +596,12 @@ namespace RenleDex
 		/// </summary>
 		private void SignleStatusLabel_TextChanged(object sender, EventArgs e)
 		{
-			bool flag = this.SignleStatusLabel.Text.Trim() != "";
-			if (flag)
+			if (this.SignleStatusLabel.Text.Trim() != "")
 			{
 				this.SignleStatusLabel.Visible = true;
 				this.AllStatusLabel.Visible = false;
 			}
-			bool flag2 = this.SignleStatusLabel.Text.Contains("Unregistered");
-			if (flag2)
+			if (this.SignleStatusLabel.Text.Contains("Unregistered"))
 			{
 				this.SignleStatusLabel.Text = this.SignleStatusLabel.Text.Replace("Unregistered", "UnRegistered");
 			}
@@ -644,14 +614,12 @@ namespace RenleDex
 		private void AllStatusLabel_TextChanged(object sender, EventArgs e)
 		{
 			this.SetNetStatus(this.AllStatusLabel.Text.Replace("Unregistered", "UnRegistered"));
-			bool flag = this.AllStatusLabel.Text != null && this.AllStatusLabel.Text.Trim() != "";
-			if (flag)
+			if (this.AllStatusLabel.Text != null && this.AllStatusLabel.Text.Trim() != "")
 			{
 				this.SignleStatusLabel.Visible = false;
 				this.AllStatusLabel.Visible = true;
 			}
-			bool flag2 = this.AllStatusLabel.Text.Contains("Unregistered");
-			if (flag2)
+			if (this.AllStatusLabel.Text.Contains("Unregistered"))
 			{
 				this.AllStatusLabel.Text = this.AllStatusLabel.Text.Replace("Unregistered", "UnRegistered");
 			}
@@ -672,25 +640,20 @@ namespace RenleDex
 		private void Gwb_CreateWindow(object sender, GeckoCreateWindowEventArgs e)
 		{
 			e.Cancel = true;
-			bool visible = this.toolStrip1.Visible;
-			if (visible)
+			if (this.toolStrip1.Visible)
 			{
-				bool flag = e.Uri.Trim() == "" || e.Uri.ToLower().Trim() == "about:blank";
-				if (!flag)
+				if (e.Uri.Trim() != "" && e.Uri.ToLower().Trim() != "about:blank")
 				{
-					int num = Setting.Getsetint("opentype", 0);
-					switch (num)
+					switch (Setting.Getsetint("opentype", 0))
 					{
 					case 0:
-						bool flag2 = this.AddTab(e.Uri, false) == null;
-						if (flag2)
+						if (this.AddTab(e.Uri, false) == null)
 						{
 							this.gwb.Navigate(e.Uri);
 						}
 						return;
 					case 1:
-						bool flag3 = this.AddTab(e.Uri, true) == null;
-						if (flag3)
+						if (this.AddTab(e.Uri, true) == null)
 						{
 							this.gwb.Navigate(e.Uri);
 						}
@@ -699,7 +662,7 @@ namespace RenleDex
 						this.gwb.Navigate(e.Uri);
 						return;
 					case 3:
-						Process.Start(Application.ExecutablePath, e.Uri.ToString());
+						Process.Start(Application.ExecutablePath, e.Uri);
 						return;
 					case 4:
 					{
@@ -719,8 +682,7 @@ namespace RenleDex
 					}
 					}
 					// An opentype outside 0 to 4 behaves like 0.
-					bool flag4 = this.AddTab(e.Uri, false) == null;
-					if (flag4)
+					if (this.AddTab(e.Uri, false) == null)
 					{
 						this.gwb.Navigate(e.Uri);
 					}
@@ -734,8 +696,7 @@ namespace RenleDex
 		/// </summary>
 		private void Gwb_Navigating(object sender, GeckoNavigatingEventArgs e)
 		{
-			bool flag = e.Uri == null;
-			if (flag)
+			if (e.Uri == null)
 			{
 				e.Cancel = true;
 				this.gwb.Stop();
@@ -744,8 +705,7 @@ namespace RenleDex
 			this.Urlbox.Text = text;
 			// gwb's parent is this form, so while the page has no title the URL becomes the form
 			// caption, which GWebbrowser_TextChanged copies to the hosting tab.
-			bool flag2 = this.gwb.DocumentTitle == "";
-			if (flag2)
+			if (this.gwb.DocumentTitle == "")
 			{
 				this.gwb.Parent.Text = text;
 			}
@@ -760,14 +720,12 @@ namespace RenleDex
 		/// </summary>
 		private void Gwb_StatusTextChanged(object sender, EventArgs e)
 		{
-			bool flag = this.MaxCompletedCount > 0 && this.i >= this.MaxCompletedCount;
-			if (flag)
+			if (this.MaxCompletedCount > 0 && this.i >= this.MaxCompletedCount)
 			{
 				this.gwb.Stop();
 				try
 				{
-					bool flag2 = this.GMyEvent != null;
-					if (flag2)
+					if (this.GMyEvent != null)
 					{
 						this.GMyEvent(this.gwb);
 					}
@@ -789,8 +747,7 @@ namespace RenleDex
 			this.i++;
 			try
 			{
-				bool flag = this.GMyEvent != null;
-				if (flag)
+				if (this.GMyEvent != null)
 				{
 					this.GMyEvent(this.gwb);
 				}
@@ -829,10 +786,9 @@ namespace RenleDex
 		/// </summary>
 		private void GWebbrowser_TextChanged(object sender, EventArgs e)
 		{
-			bool flag = this.Parent != null;
-			if (flag)
+			if (this.Parent != null)
 			{
-				this.Parent.Text = base.Text;
+				this.Parent.Text = this.Text;
 			}
 		}
 
@@ -883,11 +839,9 @@ namespace RenleDex
 		/// </summary>
 		private void Urlbox_KeyDown(object sender, KeyEventArgs e)
 		{
-			bool flag = e.KeyCode == Keys.Return && this.Urlbox.Text.Trim() != "";
-			if (flag)
+			if (e.KeyCode == Keys.Return && this.Urlbox.Text.Trim() != "")
 			{
-				bool flag2 = this.comefromurl == "";
-				if (flag2)
+				if (this.comefromurl == "")
 				{
 					this.gwb.Navigate(this.Urlbox.Text);
 				}
@@ -907,8 +861,7 @@ namespace RenleDex
 			int num = 0;
 			foreach (ToolStripItem toolStripItem in this.toolStrip1.Items)
 			{
-				bool flag = toolStripItem.Name != "Urlbox";
-				if (flag)
+				if (toolStripItem.Name != "Urlbox")
 				{
 					num += toolStripItem.Size.Width;
 				}
@@ -940,8 +893,7 @@ namespace RenleDex
 
 		protected override void Dispose(bool disposing)
 		{
-			bool flag = disposing && this.components != null;
-			if (flag)
+			if (disposing && this.components != null)
 			{
 				this.components.Dispose();
 			}
