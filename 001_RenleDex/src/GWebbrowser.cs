@@ -94,12 +94,12 @@ namespace RenleDex
 		private string comefromurl = "";
 
 		/// <summary>
-		/// When positive, Gwb_StatusTextChanged stops loading and raises GMyEvent once i has
-		/// reached this value.
+		/// When positive, Gwb_StatusTextChanged stops loading and raises GMyEvent once
+		/// completedCount has reached this value.
 		/// </summary>
 		public int MaxCompletedCount;
 
-		private int i;
+		private int completedCount;
 
 		private int j;
 
@@ -210,7 +210,7 @@ namespace RenleDex
 
 		/// <summary>
 		/// Applies the showtool and showstatus settings. A toolbar hidden before Load also stops
-		/// Form1_Load from wiring back/forward state, and makes Gwb_CreateWindow drop popups.
+		/// GWebbrowser_Load from wiring back/forward state, and makes Gwb_CreateWindow drop popups.
 		/// </summary>
 		public void setthisbrowser()
 		{
@@ -259,7 +259,7 @@ namespace RenleDex
 		/// Attaches the address menu, starts the countdown when autoclose is positive, and binds
 		/// back/forward enabling only when the toolbar is visible.
 		/// </summary>
-		private void Form1_Load(object sender, EventArgs e)
+		private void GWebbrowser_Load(object sender, EventArgs e)
 		{
 			// The countdown timer raises Elapsed on this form's thread (under Mono, controls and GDI+
 			// fail when used from another thread); the check stays off as the program has it.
@@ -315,8 +315,8 @@ namespace RenleDex
 			{
 				if (this.Parent != null)
 				{
-					TabPage item = this.Parent as TabPage;
-					int insertTabPageIndex = this.MForm.tabControl1.TabPages.IndexOf(item) + 1;
+					TabPage page = this.Parent as TabPage;
+					int insertTabPageIndex = this.MForm.tabControl1.TabPages.IndexOf(page) + 1;
 					result = this.MForm.AddTab(insertTabPageIndex, this.DefaultUrl, isSelectNew);
 				}
 				else
@@ -342,8 +342,8 @@ namespace RenleDex
 			{
 				if (this.Parent != null)
 				{
-					TabPage item = this.Parent as TabPage;
-					int insertTabPageIndex = this.MForm.tabControl1.TabPages.IndexOf(item) + 1;
+					TabPage page = this.Parent as TabPage;
+					int insertTabPageIndex = this.MForm.tabControl1.TabPages.IndexOf(page) + 1;
 					result = this.MForm.AddTab(insertTabPageIndex, url, isSelectNew);
 				}
 				else
@@ -500,45 +500,45 @@ namespace RenleDex
 		private string GetImgFileName()
 		{
 			string result = "";
-			string text = this.lujin + "WebImage";
-			string text2 = Setting.Getsetstr("saveimgdir", text);
-			if (text2.Trim() == "")
+			string defaultdir = this.lujin + "WebImage";
+			string dir = Setting.Getsetstr("saveimgdir", defaultdir);
+			if (dir.Trim() == "")
 			{
-				text2 = text;
+				dir = defaultdir;
 			}
-			// The blank check above guarantees text2 is non-empty before its last character is
+			// The blank check above guarantees dir is non-empty before its last character is
 			// read; the added backslash puts the file inside the folder.
-			if (text2[text2.Length - 1] != '\\')
+			if (dir[dir.Length - 1] != '\\')
 			{
-				text2 += "\\";
+				dir += "\\";
 			}
-			if (!Directory.Exists(text2))
+			if (!Directory.Exists(dir))
 			{
-				Directory.CreateDirectory(text2);
+				Directory.CreateDirectory(dir);
 			}
-			int num = Setting.Getsetint("saveimgfilename", 0);
+			int mode = Setting.Getsetint("saveimgfilename", 0);
 			string host = this.gwb.Url.Host;
-			string a;
+			string title;
 			try
 			{
 				// If reading the title fails, the title-based stems fall back to an empty title
 				// instead of aborting.
-				a = this.gwb.DocumentTitle.Trim();
+				title = this.gwb.DocumentTitle.Trim();
 			}
 			catch
 			{
-				a = "";
+				title = "";
 			}
 			// A page title may hold path separators or other characters that no file name takes;
-			// they are dropped, so the file stays in text2.
-			a = string.Concat(a.Split(Path.GetInvalidFileNameChars())).Replace("\\", "");
-			switch (num)
+			// they are dropped, so the file stays in dir.
+			title = string.Concat(title.Split(Path.GetInvalidFileNameChars())).Replace("\\", "");
+			switch (mode)
 			{
 			case 0:
-				result = text2 + DateTime.Now.ToString("yyyyMMddHHmmssfff") + ".png";
+				result = dir + DateTime.Now.ToString("yyyyMMddHHmmssfff") + ".png";
 				while (File.Exists(result))
 				{
-					result = text2 + DateTime.Now.ToString("yyyyMMddHHmmssfff") + this.ImgFileidx.ToString().PadLeft(3, '0') + ".png";
+					result = dir + DateTime.Now.ToString("yyyyMMddHHmmssfff") + this.ImgFileidx.ToString().PadLeft(3, '0') + ".png";
 					this.ImgFileidx++;
 				}
 				break;
@@ -547,39 +547,39 @@ namespace RenleDex
 				{
 					// PadLeft turns 7 into 007; past 999 the number simply grows wider. With
 					// ImgFileidx at 7 this tries dir\007.png, then 008.png if that exists.
-					result = text2 + this.ImgFileidx.ToString().PadLeft(3, '0') + ".png";
+					result = dir + this.ImgFileidx.ToString().PadLeft(3, '0') + ".png";
 					this.ImgFileidx++;
 				}
 				while (File.Exists(result));
 				break;
 			case 2:
-				result = text2 + host + DateTime.Now.ToString("yyyyMMddHHmmssfff") + ".png";
+				result = dir + host + DateTime.Now.ToString("yyyyMMddHHmmssfff") + ".png";
 				while (File.Exists(result))
 				{
-					result = text2 + host + DateTime.Now.ToString("yyyyMMddHHmmssfff") + this.ImgFileidx.ToString().PadLeft(3, '0') + ".png";
+					result = dir + host + DateTime.Now.ToString("yyyyMMddHHmmssfff") + this.ImgFileidx.ToString().PadLeft(3, '0') + ".png";
 					this.ImgFileidx++;
 				}
 				break;
 			case 3:
 				do
 				{
-					result = text2 + host + this.ImgFileidx.ToString().PadLeft(3, '0') + ".png";
+					result = dir + host + this.ImgFileidx.ToString().PadLeft(3, '0') + ".png";
 					this.ImgFileidx++;
 				}
 				while (File.Exists(result));
 				break;
 			case 4:
-				result = text2 + a + DateTime.Now.ToString("yyyyMMddHHmmssfff") + ".png";
+				result = dir + title + DateTime.Now.ToString("yyyyMMddHHmmssfff") + ".png";
 				while (File.Exists(result))
 				{
-					result = text2 + a + DateTime.Now.ToString("yyyyMMddHHmmssfff") + this.ImgFileidx.ToString().PadLeft(3, '0') + ".png";
+					result = dir + title + DateTime.Now.ToString("yyyyMMddHHmmssfff") + this.ImgFileidx.ToString().PadLeft(3, '0') + ".png";
 					this.ImgFileidx++;
 				}
 				break;
 			case 5:
 				do
 				{
-					result = text2 + a + this.ImgFileidx.ToString().PadLeft(3, '0') + ".png";
+					result = dir + title + this.ImgFileidx.ToString().PadLeft(3, '0') + ".png";
 					this.ImgFileidx++;
 				}
 				while (File.Exists(result));
@@ -701,13 +701,13 @@ namespace RenleDex
 				e.Cancel = true;
 				this.gwb.Stop();
 			}
-			string text = (e.Uri == null) ? "Null" : e.Uri.ToString();
-			this.Urlbox.Text = text;
+			string url = (e.Uri == null) ? "Null" : e.Uri.ToString();
+			this.Urlbox.Text = url;
 			// gwb's parent is this form, so while the page has no title the URL becomes the form
 			// caption, which GWebbrowser_TextChanged copies to the hosting tab.
 			if (this.gwb.DocumentTitle == "")
 			{
-				this.gwb.Parent.Text = text;
+				this.gwb.Parent.Text = url;
 			}
 			this.timeStatusLabel1.Text = "";
 			this.starttime = DateTime.Now;
@@ -715,12 +715,12 @@ namespace RenleDex
 		}
 
 		/// <summary>
-		/// Acts only when MaxCompletedCount is positive and i has reached it; from then on, every
-		/// status change stops loading and hands gwb to GMyEvent.
+		/// Acts only when MaxCompletedCount is positive and completedCount has reached it; from
+		/// then on, every status change stops loading and hands gwb to GMyEvent.
 		/// </summary>
 		private void Gwb_StatusTextChanged(object sender, EventArgs e)
 		{
-			if (this.MaxCompletedCount > 0 && this.i >= this.MaxCompletedCount)
+			if (this.MaxCompletedCount > 0 && this.completedCount >= this.MaxCompletedCount)
 			{
 				this.gwb.Stop();
 				try
@@ -744,7 +744,7 @@ namespace RenleDex
 		{
 			this.timeStatusLabel1.Text = "T=" + DateTime.Now.Subtract(this.starttime).TotalSeconds.ToString("F2");
 			this.StatusBox.Text = this.rm.GetString("Complete");
-			this.i++;
+			this.completedCount++;
 			try
 			{
 				if (this.GMyEvent != null)
@@ -806,12 +806,12 @@ namespace RenleDex
 			this.gwb.Navigate(this.HomeUrl);
 		}
 
-		private void toolStripButton2_Click(object sender, EventArgs e)
+		private void BackTool_Click(object sender, EventArgs e)
 		{
 			this.gwb.GoBack();
 		}
 
-		private void toolStripButton1_Click(object sender, EventArgs e)
+		private void ForwardTool_Click(object sender, EventArgs e)
 		{
 			this.gwb.GoForward();
 		}
@@ -820,7 +820,7 @@ namespace RenleDex
 		/// Resets the address box to the current URL, or to empty when there is none, before
 		/// reloading; unsent edits are lost.
 		/// </summary>
-		private void RefreshtoolStripButton6_Click(object sender, EventArgs e)
+		private void RefreshTool_Click(object sender, EventArgs e)
 		{
 			this.Urlbox.Text = ((this.gwb.Url == null) ? "" : this.gwb.Url.ToString());
 			this.gwb.Reload();
@@ -829,7 +829,7 @@ namespace RenleDex
 		/// <summary>
 		/// Removes all cookies held by the engine, not just those of the current site.
 		/// </summary>
-		private void toolStripButton7_Click(object sender, EventArgs e)
+		private void ClearTool_Click(object sender, EventArgs e)
 		{
 			CookieManager.RemoveAll();
 		}
@@ -858,21 +858,21 @@ namespace RenleDex
 		/// </summary>
 		private void toolStrip1_Resize(object sender, EventArgs e)
 		{
-			int num = 0;
+			int othersWidth = 0;
 			foreach (ToolStripItem toolStripItem in this.toolStrip1.Items)
 			{
 				if (toolStripItem.Name != "Urlbox")
 				{
-					num += toolStripItem.Size.Width;
+					othersWidth += toolStripItem.Size.Width;
 				}
 			}
-			this.Urlbox.Size = new Size(this.toolStrip1.Size.Width - num - 20, this.Urlbox.Size.Height);
+			this.Urlbox.Size = new Size(this.toolStrip1.Size.Width - othersWidth - 20, this.Urlbox.Size.Height);
 			// Mono lays a ToolStripTextBox out at its text box's preferred size, not at Size.
 			this.Urlbox.TextBox.MinimumSize = this.Urlbox.Size;
 			this.toolStrip1.PerformLayout();
 		}
 
-		private void toolStripButton3_Click(object sender, EventArgs e)
+		private void StopTool_Click(object sender, EventArgs e)
 		{
 			this.gwb.Stop();
 		}
@@ -880,7 +880,7 @@ namespace RenleDex
 		/// <summary>
 		/// Opens and selects a new tab at DefaultUrl; exceptions from the host are swallowed.
 		/// </summary>
-		private void toolStripButton4_Click(object sender, EventArgs e)
+		private void AddTool_Click(object sender, EventArgs e)
 		{
 			try
 			{
@@ -989,19 +989,19 @@ namespace RenleDex
 			this.AddTool.DisplayStyle = ToolStripItemDisplayStyle.Image;
 			componentResourceManager.ApplyResources(this.AddTool, "AddTool");
 			this.AddTool.Name = "AddTool";
-			this.AddTool.Click += new EventHandler(this.toolStripButton4_Click);
+			this.AddTool.Click += new EventHandler(this.AddTool_Click);
 			this.BackTool.DisplayStyle = ToolStripItemDisplayStyle.Image;
 			componentResourceManager.ApplyResources(this.BackTool, "BackTool");
 			this.BackTool.Name = "BackTool";
-			this.BackTool.Click += new EventHandler(this.toolStripButton2_Click);
+			this.BackTool.Click += new EventHandler(this.BackTool_Click);
 			this.ForwardTool.DisplayStyle = ToolStripItemDisplayStyle.Image;
 			componentResourceManager.ApplyResources(this.ForwardTool, "ForwardTool");
 			this.ForwardTool.Name = "ForwardTool";
-			this.ForwardTool.Click += new EventHandler(this.toolStripButton1_Click);
+			this.ForwardTool.Click += new EventHandler(this.ForwardTool_Click);
 			this.RefreshTool.DisplayStyle = ToolStripItemDisplayStyle.Image;
 			componentResourceManager.ApplyResources(this.RefreshTool, "RefreshTool");
 			this.RefreshTool.Name = "RefreshTool";
-			this.RefreshTool.Click += new EventHandler(this.RefreshtoolStripButton6_Click);
+			this.RefreshTool.Click += new EventHandler(this.RefreshTool_Click);
 			this.HomeTool.DisplayStyle = ToolStripItemDisplayStyle.Image;
 			componentResourceManager.ApplyResources(this.HomeTool, "HomeTool");
 			this.HomeTool.Name = "HomeTool";
@@ -1016,14 +1016,14 @@ namespace RenleDex
 			this.StopTool.DisplayStyle = ToolStripItemDisplayStyle.Image;
 			componentResourceManager.ApplyResources(this.StopTool, "StopTool");
 			this.StopTool.Name = "StopTool";
-			this.StopTool.Click += new EventHandler(this.toolStripButton3_Click);
+			this.StopTool.Click += new EventHandler(this.StopTool_Click);
 			this.toolStripSeparator1.Name = "toolStripSeparator1";
 			componentResourceManager.ApplyResources(this.toolStripSeparator1, "toolStripSeparator1");
 			this.ClearTool.DisplayStyle = ToolStripItemDisplayStyle.Image;
 			componentResourceManager.ApplyResources(this.ClearTool, "ClearTool");
 			this.ClearTool.Name = "ClearTool";
 			this.ClearTool.Tag = "active";
-			this.ClearTool.Click += new EventHandler(this.toolStripButton7_Click);
+			this.ClearTool.Click += new EventHandler(this.ClearTool_Click);
 			componentResourceManager.ApplyResources(this.tabPage2, "tabPage2");
 			this.tabPage2.Name = "tabPage2";
 			this.tabPage2.UseVisualStyleBackColor = true;
@@ -1077,7 +1077,7 @@ namespace RenleDex
 			this.Controls.Add(this.statusStrip1);
 			this.KeyPreview = true;
 			this.Name = "GWebbrowser";
-			this.Load += new EventHandler(this.Form1_Load);
+			this.Load += new EventHandler(this.GWebbrowser_Load);
 			this.TextChanged += new EventHandler(this.GWebbrowser_TextChanged);
 			this.Resize += new EventHandler(this.GWebbrowser_Resize);
 			this.statusStrip1.ResumeLayout(false);
