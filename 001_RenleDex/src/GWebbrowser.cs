@@ -76,8 +76,8 @@ namespace RenleDex
 		private int language = 2052;
 
 		/// <summary>
-		/// Supplies the localized Loading and Complete strings; only the constructors that call
-		/// setlangeuare1 assign it.
+		/// Supplies the localized Loading and Complete strings; every constructor assigns it through
+		/// GetResourceManager.
 		/// </summary>
 		private ResourceManager rm;
 
@@ -164,17 +164,17 @@ namespace RenleDex
 		public GWebbrowser()
 		{
 			this.init();
-			this.rm = MyItem7.setlangeuare1(this.language);
+			this.rm = LanguageResources.GetResourceManager(this.language);
 		}
 
 		public GWebbrowser(int language)
 		{
 			this.init();
-			this.rm = MyItem7.setlangeuare1(language);
+			this.rm = LanguageResources.GetResourceManager(language);
 		}
 
 		/// <summary>
-		/// init has already loaded about:blank, so url replaces it; setlangeuare1 receives the
+		/// init has already loaded about:blank, so url replaces it; GetResourceManager receives the
 		/// language field's initial value because this overload takes no language.
 		/// </summary>
 		public GWebbrowser(string url)
@@ -183,7 +183,7 @@ namespace RenleDex
 			this.DefaultUrl = Setting.Getsetstr("defaulturl", "");
 			this.HomeUrl = Setting.Getsetstr("homeurl", "");
 			this.gwb.Navigate(url);
-			this.rm = MyItem7.setlangeuare1(language);
+			this.rm = LanguageResources.GetResourceManager(language);
 		}
 
 		public GWebbrowser(int language, string url)
@@ -192,7 +192,7 @@ namespace RenleDex
 			this.DefaultUrl = Setting.Getsetstr("defaulturl", "");
 			this.HomeUrl = Setting.Getsetstr("homeurl", "");
 			this.gwb.Navigate(url);
-			this.rm = MyItem7.setlangeuare1(language);
+			this.rm = LanguageResources.GetResourceManager(language);
 		}
 
 		/// <summary>

@@ -11,21 +11,21 @@ using System.Reflection;
 
 namespace RenleDex
 {
-    public class MyItem7
+    public class LanguageResources
     {
-        public static System.Resources.ResourceManager setlangeuare1(int language)
+        public static System.Resources.ResourceManager GetResourceManager(int language)
         {
-            string rex = "";
+            string baseName;
             if (language == 1033)
             {
-                rex = RenleDex.Properties.Resources_en7.ResourceManager.BaseName;
+                baseName = RenleDex.Properties.Resources_en.ResourceManager.BaseName;
             }
             else
             {
-                rex = RenleDex.Properties.Resources_cn7.ResourceManager.BaseName;
+                baseName = RenleDex.Properties.Resources_cn.ResourceManager.BaseName;
             }
             // The manager looks up the chosen base name in the running assembly.
-            return new System.Resources.ResourceManager(rex, Assembly.GetExecutingAssembly());
+            return new System.Resources.ResourceManager(baseName, Assembly.GetExecutingAssembly());
         }
     }
 }
