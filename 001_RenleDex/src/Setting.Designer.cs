@@ -1119,7 +1119,7 @@ namespace RenleDex
             this.SocksBtn.TabIndex = 4;
             this.SocksBtn.Text = "代理服务器列表";
             this.SocksBtn.UseVisualStyleBackColor = true;
-            this.SocksBtn.Click += new System.EventHandler(this.button1_Click_1);
+            this.SocksBtn.Click += new System.EventHandler(this.SocksBtn_Click);
             // 
             // label7
             // 
@@ -1297,7 +1297,7 @@ namespace RenleDex
             this.button1.TabIndex = 2;
             this.button1.Text = "全部备份";
             this.button1.UseVisualStyleBackColor = true;
-            this.button1.Click += new System.EventHandler(this.button1_Click_2);
+            this.button1.Click += new System.EventHandler(this.button1_Click);
             // 
             // CookieDaysBox
             // 
@@ -1385,7 +1385,7 @@ namespace RenleDex
             this.CookieListBtn.TabIndex = 4;
             this.CookieListBtn.Text = "Cookie列表";
             this.CookieListBtn.UseVisualStyleBackColor = true;
-            this.CookieListBtn.Click += new System.EventHandler(this.button4_Click);
+            this.CookieListBtn.Click += new System.EventHandler(this.CookieListBtn_Click);
             // 
             // label19
             // 
@@ -1526,7 +1526,7 @@ namespace RenleDex
             this.button4.TabIndex = 4;
             this.button4.Text = "还原默认";
             this.button4.UseVisualStyleBackColor = true;
-            this.button4.Click += new System.EventHandler(this.button4_Click_1);
+            this.button4.Click += new System.EventHandler(this.button4_Click);
             // 
             // UserAgentListBtn
             // 
@@ -1588,7 +1588,7 @@ namespace RenleDex
             this.OKbtn.TabIndex = 0;
             this.OKbtn.Text = "确定";
             this.OKbtn.UseVisualStyleBackColor = true;
-            this.OKbtn.Click += new System.EventHandler(this.button1_Click);
+            this.OKbtn.Click += new System.EventHandler(this.OKbtn_Click);
             // 
             // Setting
             // 

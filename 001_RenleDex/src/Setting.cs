@@ -55,7 +55,7 @@ namespace RenleDex
         /// helpers look up, so renaming a column here breaks both. Columns declared but never
         /// assigned below stay DBNull in the row.
         /// </summary>
-        private void button1_Click(object sender, EventArgs e)
+        private void OKbtn_Click(object sender, EventArgs e)
         {
             DataTable dt = new DataTable("Setting");
             dt.Columns.Add("opentype");
@@ -228,12 +228,12 @@ namespace RenleDex
                     NoAlert.Checked = Convert.ToBoolean(dr["noalert"]);
                     AlertValue.Text = dr["alertvalue"].ToString();
                     // The image mode falls back to index 0, "show all images".
-                    int ksc = 0;
+                    int showimage = 0;
                     if (dr["showimage"] != DBNull.Value)
                     {
-                        ksc = Convert.ToInt32(dr["showimage"]);
+                        showimage = Convert.ToInt32(dr["showimage"]);
                     }
-                    ShowImageBox.SelectedIndex = ksc;
+                    ShowImageBox.SelectedIndex = showimage;
                     NoJavascriptBox.Checked = Convert.ToBoolean(dr["nojavascript"]);
                     ShowTitle.Checked = Convert.ToBoolean(dr["showtitle"]);
                     ShowMenu.Checked = Convert.ToBoolean(dr["showmenu"]);
@@ -285,10 +285,10 @@ namespace RenleDex
                     // The Gun table is optional. Presets are appended in file order, and selecting
                     // the first one fires GunList_SelectedIndexChanged, which copies its four
                     // numbers into the spin boxes.
-                    DataTable DS2 = DS.Tables["Gun"];
-                    if (DS2 != null)
+                    DataTable dtGun = DS.Tables["Gun"];
+                    if (dtGun != null)
                     {
-                        foreach (DataRow t in DS2.Rows)
+                        foreach (DataRow t in dtGun.Rows)
                         {
                             GunList.Items.Add(t["gunset"].ToString());
                         }
@@ -314,7 +314,6 @@ namespace RenleDex
             // Tables["Setting"] is then null.
             string cpath = Path.GetDirectoryName(Application.ExecutablePath) + "\\";
             DataSet DS = new DataSet();
-            DataTable dt=new DataTable();
             try
             {
                 DS.ReadXml(cpath + Setting.setfn);
@@ -463,28 +462,28 @@ namespace RenleDex
             while (true)
             {
                 name = "用户" + i.ToString();
-                bool todo = false;
-                foreach (object ly in this.UserlistView.Items)
+                bool havesame = false;
+                foreach (ListViewItem li in this.UserlistView.Items)
                 {
-                    if (((ListViewItem)ly).Text == name)
+                    if (li.Text == name)
                     {
-                        todo = true;
+                        havesame = true;
                         break;
                     }
                 }
-                if (!todo)
+                if (!havesame)
                 {
                     break;
                 }
                 i++;
             }
-            ListViewItem twl = new ListViewItem(name);
-            twl.Name = name;
-            twl.ImageIndex = 1;
+            ListViewItem user = new ListViewItem(name);
+            user.Name = name;
+            user.ImageIndex = 1;
             // Groups[1] is the "More" group. New profiles never become the default, and the list
             // is saved at once.
-            twl.Group = this.UserlistView.Groups[1];
-            this.UserlistView.Items.Add(twl);
+            user.Group = this.UserlistView.Groups[1];
+            this.UserlistView.Items.Add(user);
             //保存
             SaveUser();
         }
@@ -492,19 +491,19 @@ namespace RenleDex
         {
             if (this.UserlistView.SelectedItems.Count > 0)
             {
-                ListViewItem lgh = this.UserlistView.SelectedItems[0];
+                ListViewItem user = this.UserlistView.SelectedItems[0];
                 // Only profiles in the "More" group can be deleted; the default profile is always
                 // kept.
-                if (lgh.Group.Tag.ToString() == "More")
+                if (user.Group.Tag.ToString() == "More")
                 {
-                    this.UserlistView.Items.Remove(lgh);
+                    this.UserlistView.Items.Remove(user);
                     //删除文件夹
-                    string ghg = Path.GetDirectoryName(Application.ExecutablePath) + "\\" + "Cache" + "\\" + lgh.Name;
-                    if (Directory.Exists(ghg))
+                    string cachepath = Path.GetDirectoryName(Application.ExecutablePath) + "\\" + "Cache" + "\\" + user.Name;
+                    if (Directory.Exists(cachepath))
                     {
                         try
                         {
-                            Directory.Delete(ghg, true);
+                            Directory.Delete(cachepath, true);
                         }
                         catch { }
                     }
@@ -518,18 +517,18 @@ namespace RenleDex
         {
             if (this.UserlistView.SelectedItems.Count > 0)
             {
-                ListViewItem gfh = this.UserlistView.SelectedItems[0];
-                if (gfh.Group.Tag.ToString() == "More")
+                ListViewItem user = this.UserlistView.SelectedItems[0];
+                if (user.Group.Tag.ToString() == "More")
                 {
                     //找原来的默认用户
                     if (this.UserlistView.Groups[0].Items.Count > 0)
                     {
-                        ListViewItem dfw = this.UserlistView.Groups[0].Items[0];
-                        dfw.Group = this.UserlistView.Groups[1];
-                        dfw.ImageIndex = 1;
+                        ListViewItem olddefault = this.UserlistView.Groups[0].Items[0];
+                        olddefault.Group = this.UserlistView.Groups[1];
+                        olddefault.ImageIndex = 1;
                     }
-                    gfh.Group = this.UserlistView.Groups[0];
-                    gfh.ImageIndex = 0;
+                    user.Group = this.UserlistView.Groups[0];
+                    user.ImageIndex = 0;
                     //保存
                     SaveUser();
                 }
@@ -591,15 +590,15 @@ namespace RenleDex
         private static string userfn = "user.ini";
         public static DataTable ReadUser()
         {
-            DataSet dsl = new DataSet();
+            DataSet DS = new DataSet();
             DataTable dt = new DataTable();
             string cpath = Path.GetDirectoryName(Application.ExecutablePath) + "\\";
             try
             {
                 // Returns the file's first table. If reading fails, the empty table created above
                 // is returned; it has no rows, so LoadUrser adds nothing.
-                dsl.ReadXml(cpath + Setting.userfn);
-                dt = dsl.Tables[0];
+                DS.ReadXml(cpath + Setting.userfn);
+                dt = DS.Tables[0];
             }
             catch
             { }
@@ -613,21 +612,21 @@ namespace RenleDex
             // Clearing first also removes the sample items the designer adds. Any group value
             // other than "Default" goes to the "More" group.
             this.UserlistView.Items.Clear();
-            foreach (DataRow dl in Setting.ReadUser().Rows)
+            foreach (DataRow dr in Setting.ReadUser().Rows)
             {
-                ListViewItem gds = new ListViewItem(dl["text"].ToString());
-                gds.Name = dl["name"].ToString();
-                if (dl["group"].ToString() == "Default")
+                ListViewItem user = new ListViewItem(dr["text"].ToString());
+                user.Name = dr["name"].ToString();
+                if (dr["group"].ToString() == "Default")
                 {
-                    gds.ImageIndex = 0;
-                    gds.Group = this.UserlistView.Groups[0];
+                    user.ImageIndex = 0;
+                    user.Group = this.UserlistView.Groups[0];
                 }
                 else
                 {
-                    gds.ImageIndex = 1;
-                    gds.Group = this.UserlistView.Groups[1];
+                    user.ImageIndex = 1;
+                    user.Group = this.UserlistView.Groups[1];
                 }
-                this.UserlistView.Items.Add(gds);
+                this.UserlistView.Items.Add(user);
             }
         }
 
@@ -650,9 +649,9 @@ namespace RenleDex
                 return;
             }
             //保存
-            System.Timers.Timer twq = new System.Timers.Timer(100);//实例化Timer类，设置间隔时间为100毫秒；   
-            twq.Elapsed += new System.Timers.ElapsedEventHandler(Saveuserti_Elapsed);//到达时间的时候执行事件；   
-            twq.Start();
+            System.Timers.Timer t = new System.Timers.Timer(100);//实例化Timer类，设置间隔时间为100毫秒；   
+            t.Elapsed += new System.Timers.ElapsedEventHandler(Saveuserti_Elapsed);//到达时间的时候执行事件；   
+            t.Start();
 
         }
         void Saveuserti_Elapsed(object sender, System.Timers.ElapsedEventArgs e)
@@ -683,7 +682,7 @@ namespace RenleDex
 
 
 
-        private void button1_Click_2(object sender, EventArgs e)
+        private void button1_Click(object sender, EventArgs e)
         {
             Gecko.CookieManager.ImportCookies("");
         }
@@ -700,7 +699,7 @@ namespace RenleDex
             int i = ToolsListBox.SelectedIndex;
             if (i > 0)
             {
-                bool chk = ToolsListBox.GetItemChecked(i); ;
+                bool chk = ToolsListBox.GetItemChecked(i);
                 this.ToolsListBox.Items.Insert(i - 1, this.ToolsListBox.Items[i]);
                 this.ToolsListBox.Items.RemoveAt(i + 1);
                 this.ToolsListBox.SelectedIndex = i - 1;
@@ -718,7 +717,7 @@ namespace RenleDex
             {
                 bool chk = ToolsListBox.GetItemChecked(i);
                 this.ToolsListBox.Items.Insert(i + 2, this.ToolsListBox.Items[i]);
-                this.ToolsListBox.Items.RemoveAt(i + 0);
+                this.ToolsListBox.Items.RemoveAt(i);
                 this.ToolsListBox.SelectedIndex = i + 1;
                 this.ToolsListBox.SetItemChecked(i + 1, chk);
             }
@@ -747,7 +746,7 @@ namespace RenleDex
             if (i > -1 && i < GunList.Items.Count - 1)
             {
                 this.GunList.Items.Insert(i + 2, this.GunList.Items[i]);
-                this.GunList.Items.RemoveAt(i + 0);
+                this.GunList.Items.RemoveAt(i);
                 this.GunList.SelectedIndex = i + 1;
             }
         }
@@ -835,16 +834,16 @@ namespace RenleDex
         {
             if (GunList.SelectedIndex >= 0)
             {
-                string ls = GunList.SelectedItem.ToString();
+                string gunset = GunList.SelectedItem.ToString();
                 // Fields are assigned in saved order. A raised minimum can briefly push its
                 // maximum up before the maximum is set. For "2000,3000,…" with both boxes at 1000:
                 // setting the minimum to 2000 lifts the maximum to 2000, and then the maximum is
                 // set to 3000.
-                string[] ls2 = ls.Split(',');
-                PInLvBox1.Value = Convert.ToDecimal(ls2[0]);
-                PinLvBox2.Value = Convert.ToDecimal(ls2[1]);
-                BuJinBox1.Value = Convert.ToDecimal(ls2[2]);
-                BuJinBox2.Value = Convert.ToDecimal(ls2[3]);
+                string[] values = gunset.Split(',');
+                PInLvBox1.Value = Convert.ToDecimal(values[0]);
+                PinLvBox2.Value = Convert.ToDecimal(values[1]);
+                BuJinBox1.Value = Convert.ToDecimal(values[2]);
+                BuJinBox2.Value = Convert.ToDecimal(values[3]);
             }
         }
 
@@ -859,18 +858,18 @@ namespace RenleDex
             }
         }
 
-        private void button4_Click_1(object sender, EventArgs e)
+        private void button4_Click(object sender, EventArgs e)
         {
             MuiltWB.SetDefua();
             //修改默认useragent
         }
 
-        private void button4_Click(object sender, EventArgs e)
+        private void CookieListBtn_Click(object sender, EventArgs e)
         {
             OpenCookieForm();
         }
 
-        private void button1_Click_1(object sender, EventArgs e)
+        private void SocksBtn_Click(object sender, EventArgs e)
         {
             OpenSocketForm();
         }
@@ -893,19 +892,19 @@ namespace RenleDex
         {
 
             // Returns null when getts gives fewer than 10 bytes; the openers then show nothing.
-            byte[] fd = this.MF.getts(filename);
-            if (fd.Length < 10)
+            byte[] bytes = this.MF.getts(filename);
+            if (bytes.Length < 10)
             {
                 return null;
             }
             // The assembly is loaded from the bytes. The type named np is created with its
             // parameterless constructor, and its instance method fname is called with par; its
             // result must be a Form.
-            Assembly cg = Assembly.Load(fd);
+            Assembly assembly = Assembly.Load(bytes);
             //返回程序集中的指定数据类型
-            cg.GetTypes();
+            assembly.GetTypes();
             //参数1 ，程序集中的数据类型和方法名称
-            Type type = cg.GetType(np);
+            Type type = assembly.GetType(np);
             //创建类型实例
             object o = type.GetConstructor(Type.EmptyTypes).Invoke(new object[0]);
             //返回实例化form对象
@@ -926,20 +925,20 @@ namespace RenleDex
         {
             // Each opener passes this form's language and title; they differ only in the method
             // name they call. All use ShowDialog except OpenUAForm, which uses Show.
-            object[] ss = new object[2];
-            ss[0] = this.language;
-            ss[1] = this.Text;
-            this.openwin("socket", "1", "RenleDex.belravik", "_p", ss)?.ShowDialog();
+            object[] par = new object[2];
+            par[0] = this.language;
+            par[1] = this.Text;
+            this.openwin("socket", "1", "RenleDex.belravik", "_p", par)?.ShowDialog();
         }
         /// <summary>
         /// 来源
         /// </summary>
         private void OpenComeForm()
         {
-            object[] ss = new object[2];
-            ss[0] = this.language;
-            ss[1] = this.Text;
-            this.openwin("socket", "1", "RenleDex.belravik", "_c", ss)?.ShowDialog();
+            object[] par = new object[2];
+            par[0] = this.language;
+            par[1] = this.Text;
+            this.openwin("socket", "1", "RenleDex.belravik", "_c", par)?.ShowDialog();
         }
 
         /// <summary>
@@ -947,34 +946,34 @@ namespace RenleDex
         /// </summary>
         private void OpenUAForm()
         {
-            object[] ss = new object[2];
-            ss[0] = this.language;
-            ss[1] = this.Text;
+            object[] par = new object[2];
+            par[0] = this.language;
+            par[1] = this.Text;
             // Opens the user-agent list without blocking, unlike the other list editors, which are
             // modal.
-            this.openwin("socket", "1", "RenleDex.belravik", "_u", ss)?.Show();
+            this.openwin("socket", "1", "RenleDex.belravik", "_u", par)?.Show();
         }
 
         private void OpenMACForm()
         {
-            object[] ss = new object[2];
-            ss[0] = this.language;
-            ss[1] = this.Text;
-            this.openwin("socket", "1", "RenleDex.belravik", "_m", ss)?.ShowDialog();
+            object[] par = new object[2];
+            par[0] = this.language;
+            par[1] = this.Text;
+            this.openwin("socket", "1", "RenleDex.belravik", "_m", par)?.ShowDialog();
         }
         private void OpenCookieForm()
         {
-            object[] ss = new object[2];
-            ss[0] = this.language;
-            ss[1] = this.Text;
-            this.openwin("socket", "1", "RenleDex.belravik", "_o", ss)?.ShowDialog();
+            object[] par = new object[2];
+            par[0] = this.language;
+            par[1] = this.Text;
+            this.openwin("socket", "1", "RenleDex.belravik", "_o", par)?.ShowDialog();
         }
         private void OpenSizeForm()
         {
-            object[] ss = new object[2];
-            ss[0] = this.language;
-            ss[1] = this.Text;
-            this.openwin("socket", "1", "RenleDex.belravik", "_z", ss)?.ShowDialog();
+            object[] par = new object[2];
+            par[0] = this.language;
+            par[1] = this.Text;
+            this.openwin("socket", "1", "RenleDex.belravik", "_z", par)?.ShowDialog();
         }
 
 
