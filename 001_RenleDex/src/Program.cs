@@ -20,21 +20,21 @@ namespace RenleDex
         /// 应用程序的主入口点。
         /// </summary>
         [STAThread]
-        static void Main(string[] arr)
+        static void Main(string[] args)
         {
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
 
             string basepath = Path.GetDirectoryName(Application.ExecutablePath) + "\\";
 
-            string u = "";
+            string url = "";
             string proname = "默认用户";
             string cachepath = basepath + "Cache\\默认用户";
             // Named arguments are parsed when there are two or more, or when the only one is named
             // (Settings → Users → 打开 passes "user:NAME" alone); a single address just sets startpass.
-            if (arr.Length > 1 || (arr.Length == 1 && (arr[0].StartsWith("user") || arr[0].StartsWith("url"))))
+            if (args.Length > 1 || (args.Length == 1 && (args[0].StartsWith("user") || args[0].StartsWith("url"))))
             {
-                foreach (string s in arr)
+                foreach (string s in args)
                 {
                     if (s.StartsWith("user"))
                     {
@@ -43,40 +43,40 @@ namespace RenleDex
                     }
                     if (s.StartsWith("url"))
                     {
-                        u = s.Substring(3).TrimStart(':').Trim();
+                        url = s.Substring(3).TrimStart(':').Trim();
                     }
                 }
                 // An argument of just "user:" empties proname and keeps the default cache path.
                 if (proname != "")
                 {
                     DataTable dt = Setting.ReadUser();
-                    string pn = "";
+                    string name = "";
                     foreach (DataRow r in dt.Rows)
                     {
                         // Profiles are matched by their "text" column, and the first match wins.
-                        if ((r["text"]).ToString() == proname)
+                        if (r["text"].ToString() == proname)
                         {
-                            pn = (r["name"]).ToString();
+                            name = r["name"].ToString();
                             break;
                         }
                     }
                     // An unknown display name falls back to the first row in group "Default".
-                    if (pn == "")
+                    if (name == "")
                     {
                         foreach (DataRow r2 in dt.Rows)
                         {
-                            if ((r2["group"]).ToString() == "Default")
+                            if (r2["group"].ToString() == "Default")
                             {
-                                pn = (r2["name"]).ToString();
+                                name = r2["name"].ToString();
                                 break;
                             }
                         }
 
                     }
 
-                    // If neither lookup matches, pn stays empty and the path is just the Cache
+                    // If neither lookup matches, name stays empty and the path is just the Cache
                     // folder.
-                    cachepath = basepath + "Cache\\" + pn;
+                    cachepath = basepath + "Cache\\" + name;
                 }
             }
             if (!Directory.Exists(cachepath))
@@ -86,18 +86,18 @@ namespace RenleDex
             Xpcom.ProfileDirectory = cachepath;
             // 初始化主引擎
             MuiltWB Mform = null;
-            if (u == "")
+            if (url == "")
             {
                 Mform = new MuiltWB();
             }
             else
             {
-                Mform = new MuiltWB(u);
+                Mform = new MuiltWB(url);
             }
             // The first argument always goes to startpass, even when it is a user or url argument.
-            if (arr.Length > 0)
+            if (args.Length > 0)
             {
-                Mform.startpass = arr[0];
+                Mform.startpass = args[0];
             }
             if (proname != "默认用户")
             {
