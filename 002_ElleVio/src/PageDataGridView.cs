@@ -226,16 +226,16 @@ namespace ElleVio
             {
                 return;
             }
-            int num = TotalRows / PageSize;
+            int pages = TotalRows / PageSize;
             if (TotalRows % PageSize != 0)
             {
-                num++;
+                pages++;
             }
-            if (num == TotalPages)
+            if (pages == TotalPages)
             {
                 return;
             }
-            TotalPages = num;
+            TotalPages = pages;
             MoveFirstPage.Enabled = false;
             MovePreviousPage.Enabled = false;
             MoveNextPage.Enabled = false;
@@ -340,8 +340,8 @@ namespace ElleVio
                     // Row range of the page, end exclusive. With 120 rows, 50 per page and page 2
                     // this is 50 to 100; on the last page (page 3) the end is TotalRows, giving
                     // 100 to 120.
-                    int num = (PageCurrent - 1) * PageSize;
-                    int num2 = ((PageCurrent == TotalPages) ? TotalRows : (PageCurrent * PageSize));
+                    int firstRow = (PageCurrent - 1) * PageSize;
+                    int endRow = (PageCurrent == TotalPages) ? TotalRows : (PageCurrent * PageSize);
                     // The clone is made and bound only once; later loads reuse the same table so
                     // the grid keeps its binding.
                     if (dtTemp == null)
@@ -368,7 +368,7 @@ namespace ElleVio
                         // Clearing and refilling under the lock keeps two fills from interleaving
                         // rows in the same table.
                         dtTemp.Rows.Clear();
-                        for (int i = num; i < num2; i++)
+                        for (int i = firstRow; i < endRow; i++)
                         {
                             // If another load started meanwhile, this fill stops here, leaving
                             // dtTemp for the newer fill and skipping the button and handler
@@ -506,13 +506,13 @@ namespace ElleVio
             }
             else if (type == typeof(ContextMenuStrip))
             {
-                foreach (object item2 in (ctl as ContextMenuStrip).Items)
+                foreach (object item in (ctl as ContextMenuStrip).Items)
                 {
                     // Separators and other non-menu items are skipped; only the top-level menu
                     // items are localized.
-                    if (item2.GetType() == typeof(ToolStripMenuItem))
+                    if (item.GetType() == typeof(ToolStripMenuItem))
                     {
-                        ToolStripMenuItem toolStripMenuItem = item2 as ToolStripMenuItem;
+                        ToolStripMenuItem toolStripMenuItem = item as ToolStripMenuItem;
                         res.ApplyResources(toolStripMenuItem, toolStripMenuItem.Name);
                     }
                 }
@@ -724,8 +724,8 @@ namespace ElleVio
         /// </summary>
         public void BindTag(int startRow)
         {
-            int val = 0;
-            int num = 0;
+            int maxid = 0;
+            int id = 0;
             for (int i = startRow; i < dataGridView1.Rows.Count; i++)
             {
                 if (dataGridView1.RowHeadersVisible)
@@ -733,20 +733,20 @@ namespace ElleVio
                     if (ShowDesc)
                     {
                         TotalRows = showdt.Rows.Count;
-                        num = TotalRows - i - PageSize * (PageCurrent - 1);
-                        dataGridView1.Rows[i].HeaderCell.Value = num.ToString();
+                        id = TotalRows - i - PageSize * (PageCurrent - 1);
+                        dataGridView1.Rows[i].HeaderCell.Value = id.ToString();
                     }
                     else
                     {
-                        num = (PageCurrent - 1) * PageSize + i + 1;
-                        dataGridView1.Rows[i].HeaderCell.Value = num.ToString();
+                        id = (PageCurrent - 1) * PageSize + i + 1;
+                        dataGridView1.Rows[i].HeaderCell.Value = id.ToString();
                     }
-                    val = Math.Max(val, num);
+                    maxid = Math.Max(maxid, id);
                 }
                 if (dtTemp != null && dtTemp.Rows.Count > i)
                 {
-                    object obj = dtTemp.Rows[i]["tag"];
-                    if (Convert.ToBoolean((obj == DBNull.Value) ? ((object)false) : obj))
+                    object tag = dtTemp.Rows[i]["tag"];
+                    if (tag != DBNull.Value && Convert.ToBoolean(tag))
                     {
                         dataGridView1.Rows[i].DefaultCellStyle = TagStyle;
                     }
@@ -756,7 +756,7 @@ namespace ElleVio
                     }
                 }
             }
-            SetHeadersWidth(val);
+            SetHeadersWidth(maxid);
             // Mono does not repaint the grid after header values and row styles are set.
             dataGridView1.Invalidate();
         }
@@ -766,8 +766,8 @@ namespace ElleVio
         /// </summary>
         public void BindID(int startRow)
         {
-            int val = 0;
-            int num = 0;
+            int maxid = 0;
+            int id = 0;
             for (int i = startRow; i < dataGridView1.Rows.Count; i++)
             {
                 if (dataGridView1.RowHeadersVisible)
@@ -775,18 +775,18 @@ namespace ElleVio
                     if (ShowDesc)
                     {
                         TotalRows = showdt.Rows.Count;
-                        num = TotalRows - i - PageSize * (PageCurrent - 1);
-                        dataGridView1.Rows[i].HeaderCell.Value = num.ToString();
+                        id = TotalRows - i - PageSize * (PageCurrent - 1);
+                        dataGridView1.Rows[i].HeaderCell.Value = id.ToString();
                     }
                     else
                     {
-                        num = (PageCurrent - 1) * PageSize + i + 1;
-                        dataGridView1.Rows[i].HeaderCell.Value = num.ToString();
+                        id = (PageCurrent - 1) * PageSize + i + 1;
+                        dataGridView1.Rows[i].HeaderCell.Value = id.ToString();
                     }
-                    val = Math.Max(val, num);
+                    maxid = Math.Max(maxid, id);
                 }
             }
-            SetHeadersWidth(val);
+            SetHeadersWidth(maxid);
             // Mono does not repaint the grid after header values are set.
             dataGridView1.Invalidate();
         }
@@ -876,8 +876,8 @@ namespace ElleVio
         private void contextMenuStrip1_Opening(object sender, CancelEventArgs e)
         {
             Point position = Cursor.Position;
-            var val = dataGridView1.PointToClient(position);
-            var hitTestInfo = dataGridView1.HitTest(val.X, val.Y);
+            Point point = dataGridView1.PointToClient(position);
+            var hitTestInfo = dataGridView1.HitTest(point.X, point.Y);
             if (hitTestInfo.RowIndex >= 0)
             {
                 DataGridViewRow dataGridViewRow = dataGridView1.Rows[hitTestInfo.RowIndex];
