@@ -101,8 +101,6 @@ namespace RenleDex
 
 		private int completedCount;
 
-		private int j;
-
 		private IContainer components;
 
 		private ToolStripStatusLabel StatusBox;
@@ -730,7 +728,7 @@ namespace RenleDex
 						this.GMyEvent(this.gwb);
 					}
 				}
-				catch (Exception ex)
+				catch
 				{
 				}
 			}
@@ -752,7 +750,7 @@ namespace RenleDex
 					this.GMyEvent(this.gwb);
 				}
 			}
-			catch (Exception ex)
+			catch
 			{
 			}
 		}
