@@ -981,7 +981,7 @@ namespace RenleDex
 			componentResourceManager.ApplyResources(this.toolStrip1, "toolStrip1");
 			this.toolStrip1.Name = "toolStrip1";
 			this.toolStrip1.Resize += new EventHandler(this.toolStrip1_Resize);
-			this.ToolContextMenuStrip.Name = "CookieMenuStrip";
+			this.ToolContextMenuStrip.Name = "ToolContextMenuStrip";
 			componentResourceManager.ApplyResources(this.ToolContextMenuStrip, "ToolContextMenuStrip");
 			this.ToolContextMenuStrip.Opening += new CancelEventHandler(this.ToolContextMenuStrip_Opening);
 			this.AddTool.DisplayStyle = ToolStripItemDisplayStyle.Image;
